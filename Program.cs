@@ -1,4 +1,4 @@
-// The host's part, which Unity plays in a game: makes "camera 1" with the effects and the script, then runs one frame a click.
+// The host's part, which Unity plays in a game.
 using UnityEngine;
 
 GameObject camera = new GameObject ("camera 1");
