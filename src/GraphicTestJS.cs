@@ -21,14 +21,13 @@ public class GraphicTestJS : MonoBehaviour
 	/// </summary>
 	public virtual void OnGUI ()
 	{
-		bool temp = true;
 		if (GUI.Button (new Rect (10, 590, 200, 130), "Vignetting")) {
 			Debug.Log ("vig");
 			Vignetting VignAsPE = null;
 			// Requires an active object named "camera 1" carrying this effect; otherwise reading
 			// enabled throws. The same holds for the other branches below.
 			VignAsPE = (Vignetting)GameObject.Find ("camera 1").GetComponent (typeof(Vignetting));
-			if (VignAsPE.enabled == temp) {
+			if (VignAsPE.enabled) {
 				Debug.Log ("Vignetting false");
 				VignAsPE.enabled = false;
 			} else {
