@@ -3,10 +3,6 @@ using UnityEngine;
 [System.Serializable]
 public class GraphicTestJS : MonoBehaviour
 {
-	public GraphicTestJS ()
-	{
-	}
-
 	public virtual void Start ()
 	{
 	}
